@@ -26,9 +26,7 @@ namespace Normal
             }
             else
             {
-                string str = Proxy.GetErrorMessage(result);
-
-                throw new Exception(str);
+                throw new Exception(Proxy.GetErrorMessage(result));
             }
         }
         public int VerificationTypeCode
